@@ -1,0 +1,2 @@
+foreach (var name in args)
+	((dynamic)System.Activator.CreateInstance(System.Type.GetType(name))).OnMouseDown();

@@ -4,20 +4,21 @@ using System.IO;
 using UnityEngine;
 
 int passed = 0, failed = 0;
-void Check (Action click, string expected){
+var start = typeof(inIntro).Assembly.EntryPoint!;
+void Check (string name, string expected){
 	var console = Console.Out;
 	var output = new StringWriter();
 	Console.SetOut(output);
-	click();
+	start.Invoke(null, new object[]{ new[]{ name } });
 	Console.SetOut(console);
 	if (output.ToString() == expected + Environment.NewLine) passed++;
 	else { failed++; Console.WriteLine("expected " + expected + ", got " + output); }
 }
 
-Check(new inIntro().OnMouseDown, "LoadLevel Intro_escene");
-Check(new iniciarOSCAR().OnMouseDown, "LoadLevel SimpleParticlePack");
+Check("inIntro", "LoadLevel Intro_escene");
+Check("iniciarOSCAR", "LoadLevel SimpleParticlePack");
 Application.loadedLevel = 2;
-Check(new reiniciar().OnMouseDown, "LoadLevel 2");
-Check(new twitter().OnMouseDown, "OpenURL http://scan.example/profile");
+Check("reiniciar", "LoadLevel 2");
+Check("twitter", "OpenURL http://scan.example/profile");
 Console.WriteLine(passed + " passed, " + failed + " failed");
 return failed > 0 ? 1 : 0;
